@@ -1,0 +1,74 @@
+using ResRMS_Log4net;
+using System.Data.SqlClient;
+using System.Web.Profile;
+using System.Web;
+using System.Web.Security;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using Telerik.Web.UI;
+using System;
+using BE;
+using BL;
+using ResRMS_DAL;
+using ResRMS_Controller;
+
+public partial class View_Page_ServicePlan_ServicePlan : System.Web.UI.Page
+{
+    protected System.Web.UI.WebControls.Panel AdminDetailPanel;
+
+    protected System.Web.Profile.DefaultProfile Profile
+    {
+        get
+        {
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
+        }
+    }
+
+    protected global::System.Web.HttpApplication ApplicationInstance
+    {
+        get
+        {
+            return this.Context.ApplicationInstance;
+        }
+    }
+
+    /// <summary>
+    /// Runs on every request, postbacks included, so the plan list is refetched and the grid
+    /// rebound each time; grid state from a previous render does not survive into later events.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        Page.DataBind();
+        GridBind();
+    }
+
+    protected void ServicePlanGrid_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
+    {
+    }
+
+    protected void ServicePlanGrid_ItemCommand(object sender, GridCommandEventArgs e)
+    {
+        // Reassigns the collection loaded during Page_Load, so commands see the list fetched on
+        // this request.
+        ServicePlanGrid.DataSource = spCollection;
+    }
+
+    protected void ServicePlanGrid_DeleteCommand(object sender, GridCommandEventArgs e)
+    {
+    }
+
+    #region Methods
+    private void GridBind()
+    {
+        spCollection = spController.GetServicePlanList();
+        ServicePlanGrid.DataSource = spCollection;
+        ServicePlanGrid.Rebind();
+        // Both panels receive the grid's data source object, so they share the same collection the
+        // grid shows.
+        ServicePlanDetail.SetDetailData(ServicePlanGrid.DataSource);
+        AddServicePlan.SetDetailData(ServicePlanGrid.DataSource);
+    }
+    #endregion
+}
