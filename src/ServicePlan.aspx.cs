@@ -17,6 +17,10 @@ using ResRMS_Controller;
 public partial class View_Page_ServicePlan_ServicePlan : System.Web.UI.Page
 {
     protected System.Web.UI.WebControls.Panel AdminDetailPanel;
+    protected RadGrid ServicePlanGrid;
+    protected ServicePlanDetail ServicePlanDetail, AddServicePlan;
+    private ServicePlanController spController = new ServicePlanController();
+    private System.Data.DataTable spCollection;
 
     protected System.Web.Profile.DefaultProfile Profile
     {
