@@ -39,13 +39,15 @@ public partial class View_Page_ServicePlan_ServicePlan : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Runs on every request, postbacks included, so the plan list is refetched and the grid
-    /// rebound each time; grid state from a previous render does not survive into later events.
+    /// Binds on the first request only, so postbacks keep the grid's state.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-        Page.DataBind();
-        GridBind();
+        if (!IsPostBack)
+        {
+            Page.DataBind();
+            GridBind();
+        }
     }
 
     protected void ServicePlanGrid_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
@@ -54,9 +56,8 @@ public partial class View_Page_ServicePlan_ServicePlan : System.Web.UI.Page
 
     protected void ServicePlanGrid_ItemCommand(object sender, GridCommandEventArgs e)
     {
-        // Reassigns the collection loaded during Page_Load, so commands see the list fetched on
-        // this request.
-        ServicePlanGrid.DataSource = spCollection;
+        // Fetches the list, as postbacks skip GridBind.
+        ServicePlanGrid.DataSource = spController.GetServicePlanList();
     }
 
     protected void ServicePlanGrid_DeleteCommand(object sender, GridCommandEventArgs e)
